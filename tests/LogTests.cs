@@ -15,16 +15,16 @@ namespace PelneLia.Tests
         public class DerivedSecond : MySecondClass { }
         public class DerivedThird : MyThirdClass { }
 
-        private static readonly MemoryAppender s_Appender = new MemoryAppender();
+        private static readonly MemoryAppender m_Appender = new MemoryAppender();
 
         static LogTests()
         {
-            BasicConfigurator.Configure(s_Appender);
+            BasicConfigurator.Configure(m_Appender);
         }
 
         public LogTests()
         {
-            s_Appender.Clear();
+            m_Appender.Clear();
         }
 
         [Fact]
@@ -33,7 +33,7 @@ namespace PelneLia.Tests
             Program.Main(new string[] { "alpha", "beta gamma" });
 
             string[] names = { typeof(MyFirstClass).FullName, typeof(MySecondClass).FullName, typeof(MyThirdClass).FullName };
-            LoggingEvent[] events = s_Appender.PopAllEvents();
+            LoggingEvent[] events = m_Appender.PopAllEvents();
             Assert.Equal(9, events.Length);
             for (int i = 0; i < events.Length; i++)
             {
@@ -53,7 +53,7 @@ namespace PelneLia.Tests
             dynamic instance = Activator.CreateInstance(type);
             instance.LogMessages();
 
-            LoggingEvent logged = Assert.Single(s_Appender.PopAllEvents());
+            LoggingEvent logged = Assert.Single(m_Appender.PopAllEvents());
             Assert.Equal(type.FullName, logged.LoggerName);
             Assert.Equal("Message from " + type.FullName, logged.RenderedMessage);
         }
