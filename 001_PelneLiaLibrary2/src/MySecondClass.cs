@@ -20,7 +20,7 @@ namespace PelneLia.Library2
         {
             // GetType() gives the runtime type, so a derived class gets a logger named after
             // itself rather than MySecondClass.
-            m_Log = m_Log = LogManager.GetLogger(GetType().FullName);
+            m_Log = LogManager.GetLogger(GetType().FullName);
         }
 
         ~MySecondClass()
