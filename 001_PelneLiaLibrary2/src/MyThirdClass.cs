@@ -1,7 +1,6 @@
 namespace PelneLia.Library2
 {
     using log4net;
-    using log4net.Core;
 
     /// <summary>
     /// Das ist meine dritte Klasse.
